@@ -8,7 +8,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.IO.Packaging;
 using System.Security.Cryptography;
-using Microsoft.Office.DocumentFormat.OpenXml.Packaging;
+using DocumentFormat.OpenXml.Packaging;
 
 
 namespace DocxImages
