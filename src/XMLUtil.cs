@@ -70,7 +70,7 @@ namespace DocxImages
                                                                                    , DocxWordXmlConstants.URN_SCHEMAS_MS_COM_VML);
             // The "ds" prefix is bound to a literal URI rather than to a constant in
             // DocxWordXmlConstants.
-            xmlNamespaceManager.AddNamespace("ds", "http://schemas.openxmlformats.org/officedocument/2006/2/customXml");
+            xmlNamespaceManager.AddNamespace("ds", "http://schemas.openxmlformats.org/officeDocument/2006/customXml");
 
 
 
