@@ -70,9 +70,9 @@ namespace DocxImages
 
                     if (imageMediaFilePart != null)
                     {
-                        // Opens the existing image part for writing from its start. The new bytes
-                        // are written in place over the old content.
-                        Stream imageMediaFileStream = imageMediaFilePart.GetStream(FileMode.Open, FileAccess.Write);
+                        // FileMode.Create truncates the existing image part, so the new bytes
+                        // replace the old content entirely.
+                        Stream imageMediaFileStream = imageMediaFilePart.GetStream(FileMode.Create, FileAccess.Write);
                         try
                         {
                             //opening the update image as a FileStream

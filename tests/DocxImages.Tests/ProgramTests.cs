@@ -56,23 +56,32 @@ namespace DocxImages.Tests
                 return doc.MainDocumentPart.ImageParts.Select(part => ReadAll(part.GetStream())).ToArray();
         }
 
-        [Fact]
-        public void WritesTheJpegOverTheTaggedControlsPicture()
+        static byte[] TaggedImage(string dir)
         {
-            string dir = NewRunFolder();
-            byte[] jpeg = File.ReadAllBytes(Path.Combine(dir, "Kungfu-Panda.jpg"));
-
-            Assert.Equal(0, RunProgram(dir));
-
             using (WordprocessingDocument doc = WordprocessingDocument.Open(Path.Combine(dir, "template.docx"), false))
             {
                 MainDocumentPart main = doc.MainDocumentPart;
                 SdtElement control = main.Document.Descendants<SdtElement>()
                     .First(sdt => sdt.SdtProperties.GetFirstChild<Tag>().Val == "ImagePlaceHolder1");
                 string embed = control.Descendants<Blip>().First().Embed;
-                byte[] image = ReadAll(main.GetPartById(embed).GetStream());
-                Assert.Equal(jpeg, image.Take(jpeg.Length).ToArray());
+                return ReadAll(main.GetPartById(embed).GetStream());
             }
+        }
+
+        [Fact]
+        public void WritesTheJpegOverTheTaggedControlsPicture()
+        {
+            string dir = NewRunFolder();
+            string jpegPath = Path.Combine(dir, "Kungfu-Panda.jpg");
+            byte[] templatePicture = TaggedImage(dir);
+
+            Assert.Equal(0, RunProgram(dir));
+            Assert.Equal(File.ReadAllBytes(jpegPath), TaggedImage(dir));
+
+            // The template's picture is smaller than the panda: none of the panda's bytes may stay.
+            File.WriteAllBytes(jpegPath, templatePicture);
+            Assert.Equal(0, RunProgram(dir));
+            Assert.Equal(templatePicture, TaggedImage(dir));
         }
 
         [Theory]
