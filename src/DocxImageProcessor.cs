@@ -38,7 +38,8 @@ namespace DocxImages
             string docxFileName = "template.docx";
             m_wordProcessingDocument = WordprocessingDocument.Open(docxFileName, true);
             m_mainDocPart = m_wordProcessingDocument.MainDocumentPart;
-            m_mainXmlDocument = DocxComponentsProvider.GetDocxXmlDocument(m_mainDocPart.GetStream());
+            using (Stream mainPartStream = m_mainDocPart.GetStream())
+                m_mainXmlDocument = DocxComponentsProvider.GetDocxXmlDocument(mainPartStream);
             m_masterDocumentPart = DocxComponentsProvider.GetMainDocumentPart(m_wordProcessingDocument);
             m_docxPackage = m_wordProcessingDocument.Package;
         }
