@@ -85,6 +85,7 @@ namespace DocxImages
                             // in an Int32.
                             m_imageInBytes = new byte[size];
                             imageFileStream.Read(m_imageInBytes, 0, size);
+                            imageFileStream.Dispose();
                             //writing this byte array to the media file stream
                             imageMediaFileStream.Write(m_imageInBytes, 0, m_imageInBytes.Length);
                         }
