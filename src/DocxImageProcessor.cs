@@ -47,8 +47,8 @@ namespace DocxImages
 
         /// <summary>
         /// Finds the first image inside the content control tagged imagePlaceHolderTagName and
-        /// overwrites that image part with the bytes of newImagePath. The package is flushed and
-        /// the main part rewritten even when no placeholder or image is found.
+        /// overwrites that image part with the bytes of newImagePath. The main part is rewritten and
+        /// the package flushed even when no placeholder or image is found.
         /// </summary>
         public void UpdateImagePlaceHolder(string imagePlaceHolderTagName, string newImagePath)
         {
@@ -101,11 +101,12 @@ namespace DocxImages
                 }
             }
 
-            //commiting to disk
-            m_docxPackage.Flush();
             // FileMode.Create truncates the main part and writes back the XmlDocument that was
             // loaded in the constructor.
-            m_mainXmlDocument.Save(m_masterDocumentPart.GetStream(FileMode.Create, FileAccess.Write));
+            using (Stream mainPartStream = m_masterDocumentPart.GetStream(FileMode.Create, FileAccess.Write))
+                m_mainXmlDocument.Save(mainPartStream);
+            //commiting to disk
+            m_docxPackage.Flush();
         }
 
         /// <summary>
