@@ -50,7 +50,7 @@ namespace DocxImages
         /// </summary>
         public void UpdateImagePlaceHolder(string imagePlaceHolderTagName, string newImagePath)
         {
-            string relationShipId = Convert.ToString(GetImagePlaceHolderRelationShipId(imagePlaceHolderTagName));
+            string relationShipId = GetImagePlaceHolderRelationShipId(imagePlaceHolderTagName);
             // An empty id means either no content control has this tag or no a:blip sits under it.
             // Either way, no image part is touched.
             if (relationShipId != string.Empty)
