@@ -116,20 +116,20 @@ namespace DocxImages
             // The tag name is placed inside a single-quoted XPath literal, so it must not contain
             // an apostrophe.
             string selectExp = StringUtil.GetConcatenatedString("//w:sdt//w:sdtPr//w:tag[@w:val='", imagePlaceHolderTagName, "']");
-            XPathNodeIterator xPathNodesItreator = XMLUtil.GetNodesUsingNameSpace(selectExp, m_mainXmlDocument);
+            XPathNodeIterator xPathNodesIterator = XMLUtil.GetNodesUsingNameSpace(selectExp, m_mainXmlDocument);
 
             string imagePlaceHolderRelationShipId = string.Empty;
             //navigate to the image placeholder node set
-            if (xPathNodesItreator != null && xPathNodesItreator.Count > 0)
+            if (xPathNodesIterator != null && xPathNodesIterator.Count > 0)
             {
-                xPathNodesItreator.MoveNext();
+                xPathNodesIterator.MoveNext();
                 // Climbs two levels, w:tag to w:sdtPr to w:sdt, so the descendant search below
                 // covers the whole content control, not just its properties.
-                xPathNodesItreator.Current.MoveToParent();
-                xPathNodesItreator.Current.MoveToParent();
+                xPathNodesIterator.Current.MoveToParent();
+                xPathNodesIterator.Current.MoveToParent();
                 // The final false excludes the sdt element itself; only descendants in the
                 // DrawingML namespace named blip are returned.
-                XPathNodeIterator xPathNodes = xPathNodesItreator.Current.SelectDescendants(@"blip", DocxWordXmlConstants.DRAWINGMLNAMESPACE, false);
+                XPathNodeIterator xPathNodes = xPathNodesIterator.Current.SelectDescendants(@"blip", DocxWordXmlConstants.DRAWINGMLNAMESPACE, false);
                 if (xPathNodes != null && xPathNodes.Count > 0)
                 {
                     while (xPathNodes.MoveNext())
