@@ -25,7 +25,7 @@ namespace DocxImages
             XPathNavigator xPathNavigator = xmlDocument.CreateNavigator();
             // Compiling first makes a syntactically bad expression throw here. The compiled result
             // is not reused by the Select below.
-            XPathExpression xpe = xPathNavigator.Compile(searchString);
+            xPathNavigator.Compile(searchString);
 
             // Prefixes in the query resolve through this manager, not through the prefixes
             // declared in the document. A query may use "w" even where the document chose another
